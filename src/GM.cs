@@ -1,0 +1,3 @@
+public class GM {
+	public static StatChar getStatChar;
+}

@@ -1,0 +1,3 @@
+public class StatChar {
+	public float MPRecover, MPCycleTime;
+}
