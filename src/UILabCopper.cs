@@ -1,0 +1,2 @@
+public class UILabCopper : UILabel {
+}
